@@ -33,6 +33,14 @@ namespace MT1280
 {
     public partial class FrmMT1280_変更 : Form
     {
+        // 画面定義
+        private XmlData mXml画面定義;
+        private string mstr画面定義_File;
+        private Encoding Shift_JIS;
+        private XmlSerializer serializer;
+        // ﾌｧﾝｸｼｮﾝｷｰ押下状態
+        private bool[] Fkey;
+
         public FrmMT1280_変更()
         {
             //LOAD時
@@ -56,6 +64,37 @@ namespace MT1280
             Fkey = new bool[25];
 
             InitializeComponent();
+        }
+
+        private void FrmMT1280_変更_Load(object sender, EventArgs e)
+        {
+            // 画面定義読込
+            using (System.IO.StreamReader sr = new System.IO.StreamReader(AppDomain.CurrentDomain.BaseDirectory + mstr画面定義_File, Shift_JIS))
+            {
+                mXml画面定義 = (XmlData)serializer.Deserialize(sr);
+            }
+        }
+
+        private void FrmMT1280_変更_Shown(object sender, EventArgs e)
+        {
+            Text = mXml画面定義.画面名;
+        }
+
+        private void FrmMT1280_変更_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode >= Keys.F1 && e.KeyCode <= Keys.F24)
+            {
+                Fkey[e.KeyCode - Keys.F1 + 1] = true;
+            }
+        }
+
+        private void FrmMT1280_KeyUp(object sender, KeyEventArgs e)
+        {
+            // 終了
+            if (e.KeyCode == Keys.F12 && Fkey[12])
+            {
+                Close();
+            }
         }
 
         [System.Diagnostics.DebuggerNonUserCode()]
